@@ -39,16 +39,16 @@ namespace Product
 
       switch (alias_name.ToUpper())
      {
-      case "SUPPLIER":
+      case "SUPPLIERS":
         cbSupplier.DataSource=Intf.TableServer;
         cbSupplier.DisplayMember="companyname"; 
         break;
-      case "CATEGORY":
+      case "CATEGORIES":
         cbCategory.DataSource=Intf.TableServer;
         cbCategory.DisplayMember="categoryname"; 
         break;
          
-      case "PRODUCT":
+      case "PRODUCTS":
   
         try 
         {
@@ -102,8 +102,8 @@ namespace Product
       Intf.columnsBrowser.Add(table.SupplierColumn.ColumnName, GetIntl(Constants.Supplier));
       Intf.columnsBrowser.Add(table.CategoryColumn.ColumnName, GetIntl(Constants.Category));
       Intf.columnsBrowser.Add(table.QuantityPerUnitColumn.ColumnName, GetIntl(Constants.Quantity_per_unit));
-     Intf.columnsBrowser.Add(table.UnitsInStockColumn.ColumnName, GetIntl(Constants.Unit_price));
-      Intf.columnsBrowser.Add(table.UnitsOnOrderColumn.ColumnName, GetIntl(Constants.Unit_price));
+     Intf.columnsBrowser.Add(table.UnitsInStockColumn.ColumnName, GetIntl(Constants.Units_in_stock));
+      Intf.columnsBrowser.Add(table.UnitsOnOrderColumn.ColumnName, GetIntl(Constants.Units_on_order));
       Intf.columnsBrowser.Add(table.DiscontinuedColumn.ColumnName, GetIntl(Constants.Discontinued));
     }
     
@@ -116,8 +116,8 @@ namespace Product
       Intf.columnsSearch.Add(table.CategoryColumn.ColumnName, GetIntl(Constants.Category));
       Intf.columnsSearch.Add(table.QuantityPerUnitColumn.ColumnName,GetIntl(Constants.Quantity_per_unit));
       Intf.columnsSearch.Add(table.UnitPriceColumn.ColumnName, GetIntl(Constants.Unit_price));
-      Intf.columnsSearch.Add(table.UnitsInStockColumn.ColumnName, GetIntl(Constants.Unit_price));
-      Intf.columnsSearch.Add(table.UnitsOnOrderColumn.ColumnName, GetIntl(Constants.Unit_price));
+      Intf.columnsSearch.Add(table.UnitsInStockColumn.ColumnName, GetIntl(Constants.Units_in_stock));
+      Intf.columnsSearch.Add(table.UnitsOnOrderColumn.ColumnName, GetIntl(Constants.Units_on_order));
       Intf.columnsSearch.Add(table.DiscontinuedColumn.ColumnName, GetIntl(Constants.Discontinued));
     }
 
