@@ -73,7 +73,7 @@ namespace Product.Tests
       using (Browser browser = Browse())
       {
         browser.cbSearch.SelectedValue = "Supplier";
-        browser.edSearch.Text = "EXOTIC";
+        browser.edSearch.Text = "LIQUID";
         Assert.Equal(new[] { "Chai", "Chang", "Aniseed Syrup" }, Names(browser));
         browser.edSearch.Text = "bob's";
         Assert.Empty(Names(browser));
@@ -113,9 +113,11 @@ namespace Product.Tests
           Find<psgEdit>(form, "edUnitsInStock").Text = "seven";
           Assert.False(form.Save());
           Find<psgEdit>(form, "edUnitsInStock").Text = "7";
+          Find<psgEdit>(form, "edUnitsInStock").Focus();
           Find<psgEdit>(form, "edProductName").Text = "";
           Assert.False(form.Save());
         }
+        Assert.True(Find<psgEdit>(form, "edProductName").Focused);
         Assert.Equal(2, messages);
         row = TableServer.Run(form.Intf, "products", "10").Rows[0];
         Assert.Equal(new object[] { "Ikura roe", "5", 7 }, new[] { row["ProductName"], row["SupplierID"], row["UnitsInStock"] });
