@@ -38,9 +38,9 @@ namespace Product
       this.lblReorderLevel = new PsgBase.psgLabel();
       this.chkDiscontinued = new PsgBase.psgCheck();
       this.edReorderLevel = new PsgBase.psgEdit();
-      this.label1 = new PsgBase.psgLabel();
+      this.lblUnitPrice = new PsgBase.psgLabel();
       this.edUnitPrice = new PsgBase.psgEdit();
-      this.psglabel1 = new PsgBase.psgLabel();
+      this.lblDiscontinued = new PsgBase.psgLabel();
       this.cbSupplier = new PsgBase.psgComboEdit();
       this.cbCategory = new PsgBase.psgComboEdit();
       this.panelAntet.SuspendLayout();
@@ -53,8 +53,8 @@ namespace Product
       // 
       this.panelAntet.Controls.Add(this.cbCategory);
       this.panelAntet.Controls.Add(this.cbSupplier);
-      this.panelAntet.Controls.Add(this.psglabel1);
-      this.panelAntet.Controls.Add(this.label1);
+      this.panelAntet.Controls.Add(this.lblDiscontinued);
+      this.panelAntet.Controls.Add(this.lblUnitPrice);
       this.panelAntet.Controls.Add(this.edUnitPrice);
       this.panelAntet.Controls.Add(this.chkDiscontinued);
       this.panelAntet.Controls.Add(this.lblUnitsInStock);
@@ -86,8 +86,8 @@ namespace Product
       this.panelAntet.Controls.SetChildIndex(this.edUnitPrice, 0);
       this.panelAntet.Controls.SetChildIndex(this.pUpload, 0);
       this.panelAntet.Controls.SetChildIndex(this.pDownload, 0);
-      this.panelAntet.Controls.SetChildIndex(this.label1, 0);
-      this.panelAntet.Controls.SetChildIndex(this.psglabel1, 0);
+      this.panelAntet.Controls.SetChildIndex(this.lblUnitPrice, 0);
+      this.panelAntet.Controls.SetChildIndex(this.lblDiscontinued, 0);
       this.panelAntet.Controls.SetChildIndex(this.cbSupplier, 0);
       this.panelAntet.Controls.SetChildIndex(this.cbCategory, 0);
       // 
@@ -281,16 +281,16 @@ namespace Product
       this.edReorderLevel.Size = new System.Drawing.Size(197, 20);
       this.edReorderLevel.TabIndex = 7;
       // 
-      // label1
+      // lblUnitPrice
       // 
-      this.label1.AutoSize = true;
-      this.label1.Intf = null;
-      this.label1.Location = new System.Drawing.Point(42, 200);
-      this.label1.Name = "label1";
-      this.label1.PsgIntl = 2031;
-      this.label1.Size = new System.Drawing.Size(52, 13);
-      this.label1.TabIndex = 40;
-      this.label1.Text = "Unit price";
+      this.lblUnitPrice.AutoSize = true;
+      this.lblUnitPrice.Intf = null;
+      this.lblUnitPrice.Location = new System.Drawing.Point(42, 200);
+      this.lblUnitPrice.Name = "lblUnitPrice";
+      this.lblUnitPrice.PsgIntl = 2031;
+      this.lblUnitPrice.Size = new System.Drawing.Size(52, 13);
+      this.lblUnitPrice.TabIndex = 40;
+      this.lblUnitPrice.Text = "Unit price";
       // 
       // edUnitPrice
       // 
@@ -309,16 +309,16 @@ namespace Product
       this.edUnitPrice.Size = new System.Drawing.Size(197, 20);
       this.edUnitPrice.TabIndex = 4;
       // 
-      // psglabel1
+      // lblDiscontinued
       // 
-      this.psglabel1.AutoSize = true;
-      this.psglabel1.Intf = null;
-      this.psglabel1.Location = new System.Drawing.Point(309, 154);
-      this.psglabel1.Name = "psglabel1";
-      this.psglabel1.PsgIntl = 2076;
-      this.psglabel1.Size = new System.Drawing.Size(69, 13);
-      this.psglabel1.TabIndex = 41;
-      this.psglabel1.Text = "Discontinued";
+      this.lblDiscontinued.AutoSize = true;
+      this.lblDiscontinued.Intf = null;
+      this.lblDiscontinued.Location = new System.Drawing.Point(309, 154);
+      this.lblDiscontinued.Name = "lblDiscontinued";
+      this.lblDiscontinued.PsgIntl = 2076;
+      this.lblDiscontinued.Size = new System.Drawing.Size(69, 13);
+      this.lblDiscontinued.TabIndex = 41;
+      this.lblDiscontinued.Text = "Discontinued";
       // 
       // cbSupplier
       // 
@@ -401,9 +401,9 @@ namespace Product
     private PsgBase.psgLabel lblQuantityPerUnit;
     private PsgBase.psgEdit edProductName;
     private PsgBase.psgEdit edQuantityPerUnit;
-    private PsgBase.psgLabel label1;
+    private PsgBase.psgLabel lblUnitPrice;
     private PsgBase.psgEdit edUnitPrice;
-    private PsgBase.psgLabel psglabel1;
+    private PsgBase.psgLabel lblDiscontinued;
     private PsgBase.psgComboEdit cbCategory;
     private PsgBase.psgComboEdit cbSupplier;
   }
