@@ -6,7 +6,7 @@ namespace Product.Tests
   using PsgBase;
   using Xunit;
 
-  // The jobs through Product as the host joins it, against the database that .ci/setup loads.
+  // Opening, saving, browsing and searching through Product as the host joins it, against the database that .ci/setup loads.
   public class ProductTests
   {
     static T Find<T>(Control form, string name) where T : Control
